@@ -9,6 +9,14 @@ namespace DalnoVan.WebService.BAService {
     
     public partial class BAWebService2 : Microsoft.Web.Services2.WebServicesClientProtocol {
         
+        private System.Threading.SendOrPostCallback SendEMailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SendEMail1OperationCompleted;
+        
+        public event SendEMailCompletedEventHandler hd;
+        
+        public event SendEMail1CompletedEventHandler he;
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/BAWebService2/SendEMail", RequestNamespace="http://localhost/BAWebService2", ResponseNamespace="http://localhost/BAWebService2", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool SendEMail(string mailType, string UserName, string Text) {
             object[] results = this.Invoke("SendEMail", new object[] {
@@ -818,6 +826,130 @@ namespace DalnoVan.WebService.BAService {
             }
             set {
                 this.lastRestoreDateField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost/BAWebService2")]
+    public enum ResellerEmailTypes {
+        
+        NewUser,
+        
+        TrialExpired,
+        
+        AccountFull
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost/BAWebService2")]
+    public enum LanguageType {
+        
+        English,
+        
+        Dutch,
+        
+        German,
+        
+        French
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost/BAWebService2")]
+    public enum BackupReportStatus {
+        
+        Unknown,
+        
+        Succeeded,
+        
+        Warning,
+        
+        Failed
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost/BAWebService2")]
+    public enum ServerResourceType {
+        
+        Folder,
+        
+        File
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost/BAWebService2")]
+    public enum ServerLicenseTypes {
+        
+        Standard,
+        
+        Appliance
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost/BAWebService2")]
+    public enum LicenseServerModelTypes {
+        
+        PerCal,
+        
+        Unlimited
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost/BAWebService2")]
+    public class FileMetadataInfo {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    public delegate void SendEMailCompletedEventHandler(object sender, SendEMailCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendEMailCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendEMailCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    public delegate void SendEMail1CompletedEventHandler(object sender, SendEMail1CompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendEMail1CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SendEMail1CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
