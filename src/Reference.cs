@@ -7,11 +7,27 @@ namespace DalnoVan.WebService.BAService {
     using System.Xml.Serialization;
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BAWebService2Soap", Namespace="http://localhost/BAWebService2")]
     public partial class BAWebService2 : Microsoft.Web.Services2.WebServicesClientProtocol {
         
         private System.Threading.SendOrPostCallback SendEMailOperationCompleted;
         
         private System.Threading.SendOrPostCallback SendEMail1OperationCompleted;
+        
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if (this.IsLocalFileSystemWebService(value)) {
+                    base.UseDefaultCredentials = true;
+                }
+                base.Url = value;
+            }
+        }
         
         public event SendEMailCompletedEventHandler hd;
         
