@@ -11,11 +11,12 @@ static class Program {
         service.Url = url;
         Console.WriteLine("SendEMail: " + service.SendEMail("Welcome", userName, text));
         Console.WriteLine("SendEMail (reseller, language): " + service.SendEMail(ResellerEmailTypes.NewUser, LanguageType.English, userName, text));
-        var completed = new CountdownEvent(2);
-        service.hd += (sender, e) => { Console.WriteLine("SendEMailAsync: " + e.Result); completed.Signal(); };
-        service.he += (sender, e) => { Console.WriteLine("SendEMail1Async: " + e.Result); completed.Signal(); };
+        var completed = new AutoResetEvent(false);
+        service.hd += (sender, e) => { Console.WriteLine("SendEMailAsync: " + e.Result); completed.Set(); };
+        service.he += (sender, e) => { Console.WriteLine("SendEMail1Async: " + e.Result); completed.Set(); };
         service.SendEMailAsync("Welcome", userName, text);
+        completed.WaitOne();
         service.SendEMail1Async(ResellerEmailTypes.NewUser, LanguageType.English, userName, text);
-        completed.Wait();
+        completed.WaitOne();
     }
 }
