@@ -189,7 +189,7 @@ namespace DalnoVan.WebService.BAService {
             bool @equals = false;
             ServerResource serverRes = obj as ServerResource;
             if (serverRes != null) {
-                @equals = this.Name.Equals(serverRes.Name) && this.Path.Equals(serverRes.Path) && this.ComputerName.Equals(serverRes.ComputerName) && this.Type == serverRes.Type;
+                @equals = string.Equals(this.Name, serverRes.Name) && string.Equals(this.Path, serverRes.Path) && string.Equals(this.ComputerName, serverRes.ComputerName) && this.Type == serverRes.Type;
             }
             return @equals;
         }

@@ -38,6 +38,8 @@ public class DataTypesTests {
         Assert.False(resource.Equals(new ServerResource { Name = "docs", Path = "/data/docs", ComputerName = "pc2", Type = ServerResourceType.Folder }));
         Assert.False(resource.Equals(new ServerResource { Name = "docs", Path = "/data/docs", ComputerName = "pc1", Type = ServerResourceType.File }));
         Assert.False(resource.Equals("docs"));
+        Assert.False(new ServerResource { Path = "/data/docs", ComputerName = "pc1" }.Equals(resource));
+        Assert.True(new ServerResource { Name = "docs" }.Equals(new ServerResource { Name = "docs" }));
     }
 
     [Fact]
