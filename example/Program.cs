@@ -12,8 +12,8 @@ static class Program {
         Console.WriteLine("SendEMail: " + service.SendEMail("Welcome", userName, text));
         Console.WriteLine("SendEMail (reseller, language): " + service.SendEMail(ResellerEmailTypes.NewUser, LanguageType.English, userName, text));
         var completed = new AutoResetEvent(false);
-        service.hd += (sender, e) => { Console.WriteLine("SendEMailAsync: " + e.Result); completed.Set(); };
-        service.he += (sender, e) => { Console.WriteLine("SendEMail1Async: " + e.Result); completed.Set(); };
+        service.SendEMailCompleted += (sender, e) => { Console.WriteLine("SendEMailAsync: " + e.Result); completed.Set(); };
+        service.SendEMail1Completed += (sender, e) => { Console.WriteLine("SendEMail1Async: " + e.Result); completed.Set(); };
         service.SendEMailAsync("Welcome", userName, text);
         completed.WaitOne();
         service.SendEMail1Async(ResellerEmailTypes.NewUser, LanguageType.English, userName, text);

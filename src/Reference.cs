@@ -29,9 +29,9 @@ namespace DalnoVan.WebService.BAService {
             }
         }
         
-        public event SendEMailCompletedEventHandler hd;
+        public event SendEMailCompletedEventHandler SendEMailCompleted;
         
-        public event SendEMail1CompletedEventHandler he;
+        public event SendEMail1CompletedEventHandler SendEMail1Completed;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/BAWebService2/SendEMail", RequestNamespace="http://localhost/BAWebService2", ResponseNamespace="http://localhost/BAWebService2", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool SendEMail(string mailType, string UserName, string Text) {
@@ -57,9 +57,9 @@ namespace DalnoVan.WebService.BAService {
         }
         
         private void OnSendEMailOperationCompleted(object arg) {
-            if ((this.hd != null)) {
+            if ((this.SendEMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hd(this, new SendEMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendEMailCompleted(this, new SendEMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,9 +91,9 @@ namespace DalnoVan.WebService.BAService {
         }
         
         private void OnSendEMail1OperationCompleted(object arg) {
-            if ((this.he != null)) {
+            if ((this.SendEMail1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.he(this, new SendEMail1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendEMail1Completed(this, new SendEMail1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -67,8 +67,8 @@ public class ProxyTests : IDisposable {
     public async Task AsynchronousSendsRaiseTheirCompletionEvents() {
         var sendEMail = new TaskCompletionSource<SendEMailCompletedEventArgs>();
         var sendEMail1 = new TaskCompletionSource<SendEMail1CompletedEventArgs>();
-        proxy.hd += (sender, e) => sendEMail.SetResult(e);
-        proxy.he += (sender, e) => sendEMail1.SetResult(e);
+        proxy.SendEMailCompleted += (sender, e) => sendEMail.SetResult(e);
+        proxy.SendEMail1Completed += (sender, e) => sendEMail1.SetResult(e);
         proxy.SendEMailAsync("Welcome", "alice", "Hello Alice", "first");
         proxy.SendEMail1Async(ResellerEmailTypes.NewUser, LanguageType.English, "bob", "Hello Bob", "second");
         var first = await Completed(sendEMail);
@@ -87,7 +87,7 @@ public class ProxyTests : IDisposable {
         try {
             proxy.Url = "http://localhost:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/";
             var cancelled = new TaskCompletionSource<SendEMailCompletedEventArgs>();
-            proxy.hd += (sender, e) => cancelled.SetResult(e);
+            proxy.SendEMailCompleted += (sender, e) => cancelled.SetResult(e);
             proxy.SendEMailAsync("Welcome", "alice", "Hello Alice", "pending");
             proxy.CancelAsync("pending");
             var e1 = await Completed(cancelled);
@@ -98,7 +98,7 @@ public class ProxyTests : IDisposable {
         }
         proxy.Url = "http://localhost:" + FreePort() + "/";
         var failed = new TaskCompletionSource<SendEMail1CompletedEventArgs>();
-        proxy.he += (sender, e) => failed.SetResult(e);
+        proxy.SendEMail1Completed += (sender, e) => failed.SetResult(e);
         proxy.SendEMail1Async(ResellerEmailTypes.NewUser, LanguageType.English, "bob", "Hello Bob", "refused");
         var e2 = await Completed(failed);
         Assert.IsType<WebException>(e2.Error);
